@@ -15,7 +15,7 @@ namespace Agilent.SAPhysics.CRFSSelfTest {
         /// the shim.
         /// </summary>
         private EventShim1(CompleteEventHandler completeEvent) {
-            this.m_CompleteEvent += completeEvent;
+            this.m_CompleteEvent = completeEvent;
         }
         
         public void CompleteEventShim(object sender, object outputs) {
